@@ -1,0 +1,66 @@
+using System;
+
+namespace vellaRen.LoyaltyEngine
+{
+	[Serializable]
+	[System.Runtime.Serialization.DataContract(Name = "FrequentBuyerProductBalance", Namespace = "http://schema.lorlavel.com/3.5")]
+	[System.Diagnostics.DebuggerStepThrough]
+	[System.CodeDom.Compiler.GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
+	public class FrequentBuyerProductBalance : System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
+	{
+		[NonSerialized]
+		private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+
+		[System.Runtime.Serialization.OptionalField]
+		private int BalanceField;
+
+		[System.Runtime.Serialization.OptionalField]
+		private string SkuField;
+
+		[System.ComponentModel.Browsable(false)]
+		public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+		{
+			get { return this.extensionDataField; }
+			set { this.extensionDataField = value; }
+		}
+
+		[System.Runtime.Serialization.DataMember]
+		public int Balance
+		{
+			get { return this.BalanceField; }
+			set
+			{
+				if (!this.BalanceField.Equals(value))
+				{
+					this.BalanceField = value;
+					this.RaisePropertyChanged("Balance");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMember]
+		public string Sku
+		{
+			get { return this.SkuField; }
+			set
+			{
+				if (!object.ReferenceEquals(this.SkuField, value))
+				{
+					this.SkuField = value;
+					this.RaisePropertyChanged("Sku");
+				}
+			}
+		}
+
+		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+		protected void RaisePropertyChanged(string propertyName)
+		{
+			System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+			if (propertyChanged != null)
+			{
+				propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,100 @@
+using System;
+
+namespace vellaRen.LoyaltyEngine
+{
+	[Serializable]
+	[System.Runtime.Serialization.DataContract(Name = "QuickSearchCustomer", Namespace = "http://schema.lorlavel.com/3.5")]
+	[System.Diagnostics.DebuggerStepThrough]
+	[System.CodeDom.Compiler.GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
+	public class QuickSearchCustomer : System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
+	{
+		[NonSerialized]
+		private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+
+		[System.Runtime.Serialization.OptionalField]
+		private string AccountNumberField;
+
+		[System.Runtime.Serialization.OptionalField]
+		private string EmailAddressField;
+
+		[System.Runtime.Serialization.OptionalField]
+		private int IdField;
+
+		[System.Runtime.Serialization.OptionalField]
+		private string NameField;
+
+		[System.ComponentModel.Browsable(false)]
+		public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+		{
+			get { return this.extensionDataField; }
+			set { this.extensionDataField = value; }
+		}
+
+		[System.Runtime.Serialization.DataMember]
+		public string AccountNumber
+		{
+			get { return this.AccountNumberField; }
+			set
+			{
+				if (!object.ReferenceEquals(this.AccountNumberField, value))
+				{
+					this.AccountNumberField = value;
+					this.RaisePropertyChanged("AccountNumber");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMember]
+		public string EmailAddress
+		{
+			get { return this.EmailAddressField; }
+			set
+			{
+				if (!object.ReferenceEquals(this.EmailAddressField, value))
+				{
+					this.EmailAddressField = value;
+					this.RaisePropertyChanged("EmailAddress");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMember]
+		public int Id
+		{
+			get { return this.IdField; }
+			set
+			{
+				if (!this.IdField.Equals(value))
+				{
+					this.IdField = value;
+					this.RaisePropertyChanged("Id");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMember]
+		public string Name
+		{
+			get { return this.NameField; }
+			set
+			{
+				if (!object.ReferenceEquals(this.NameField, value))
+				{
+					this.NameField = value;
+					this.RaisePropertyChanged("Name");
+				}
+			}
+		}
+
+		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+		protected void RaisePropertyChanged(string propertyName)
+		{
+			System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+			if (propertyChanged != null)
+			{
+				propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}
