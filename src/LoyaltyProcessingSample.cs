@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using vellaRen.LoyaltyEngine;
 
@@ -26,23 +27,19 @@ namespace vellaRen
 
         private void calculateButton_Click(object sender, EventArgs e)
         {
+            Credential credential = Credential;
+            string accountNumber = accountNumberTextBox.Text.Trim();
+            List<string> couponCodes = couponCodesTextBox.Text.Split(',').Select(code => code.Trim()).Where(code => code.Length > 0).ToList();
+            var request = new CalcRequest { Transaction = new SalesTransaction { Lines = Lines() }, CalculateTax = calculateTaxCheckBox.Checked };
             Run(() =>
             {
-                Credential credential = Credential;
                 if (transactionToken == null)
                     transactionToken = client.CreateTransactionToken(credential);
-                if (accountNumberTextBox.Text.Trim().Length > 0)
-                {
-                    Customer customer = client.GetCustomerByAccountNumber(credential, accountNumberTextBox.Text.Trim());
-                    client.SetTransactionCustomer(credential, transactionToken, customer.Id);
-                }
-                client.ApplyCoupons(credential, transactionToken, couponCodesTextBox.Text
-                    .Split(',').Select(code => code.Trim()).Where(code => code.Length > 0).ToList());
-                CalcResponse response = client.CalculateSalesTransaction(credential, new CalcRequest
-                {
-                    Transaction = new SalesTransaction { Token = transactionToken, Lines = Lines() },
-                    CalculateTax = calculateTaxCheckBox.Checked
-                });
+                if (accountNumber.Length > 0)
+                    client.SetTransactionCustomer(credential, transactionToken, client.GetCustomerByAccountNumber(credential, accountNumber).Id);
+                client.ApplyCoupons(credential, transactionToken, couponCodes);
+                request.Transaction.Token = transactionToken;
+                CalcResponse response = client.CalculateSalesTransaction(credential, request);
                 return string.Format("Sub-total: {0:0.00}\r\nOrder discount: {1:0.00}\r\nTax: {2:0.00}\r\nTotal: {3:0.00}",
                     response.SubTotal, response.Transaction.OrderDiscount, response.TaxTotal, response.Total);
             });
@@ -50,9 +47,10 @@ namespace vellaRen
 
         private void commitButton_Click(object sender, EventArgs e)
         {
+            Credential credential = Credential;
             Run(() =>
             {
-                CommitSalesTransactionResponse response = client.CommitTransactionToken(Credential, transactionToken);
+                CommitSalesTransactionResponse response = client.CommitTransactionToken(credential, transactionToken);
                 transactionToken = null;
                 return "Transaction id: " + response.TransactionId;
             });
@@ -68,12 +66,14 @@ namespace vellaRen
             }).ToList();
         }
 
-        // Shows what the call gives, or the message of a fault (a CommunicationException) or a failed connection.
-        private void Run(Func<string> call)
+        // Makes the calls on a pool thread, since Mono's WCF client hands a reply to the calling
+        // thread's synchronization context, which this window's thread, waiting for the reply, never
+        // runs. Shows what the calls give, or the message of a fault or a failed connection.
+        private void Run(Func<string> calls)
         {
             try
             {
-                resultTextBox.Text = call();
+                resultTextBox.Text = Task.Run(calls).GetAwaiter().GetResult();
             }
             catch (CommunicationException ex)
             {
