@@ -114,6 +114,7 @@ namespace vellaRen.Tests
                 Transaction = new SalesTransaction { Token = token, Lines = new List<SalesTransactionLine> { Line("COFFEE-1", 1, 3m), Line("TEA-1", 2, 4m) } }
             });
             int byToken = client.CommitTransactionToken(credential, token).TransactionId;
+            Assert.Throws<FaultException<BusinessFault>>(() => client.CommitTransactionToken(credential, token));
 
             string externalId = OpenSale(Line("TEA-1", 5, 1m));
             Assert.NotNull(client.GetTransactionTokenByExternalId(credential, externalId));

@@ -61,11 +61,13 @@ namespace vellaRen.Tests
         [Fact]
         public void CalculateThenCommitRecordsTheSale()
         {
-            List<string> results = Click("C1001", "SAVE5", "calculateButton", "commitButton");
+            List<string> results = Click("C1001", "SAVE5", "calculateButton", "commitButton", "calculateButton");
 
             // 29.00 less 5.00, plus 8% tax on 24.00.
             Assert.Equal("Sub-total: 29.00\r\nOrder discount: 5.00\r\nTax: 1.92\r\nTotal: 25.92", results[0]);
             Assert.StartsWith("Transaction id: ", results[1]);
+            // After Commit, Calculate prices a new sale.
+            Assert.Equal(results[0], results[2]);
             int transactionId = int.Parse(results[1].Substring("Transaction id: ".Length));
             using (var client = new LoyaltyEngineClient())
             {
