@@ -1,6 +1,5 @@
 using System;
 using System.ServiceModel;
-using System.Threading.Tasks;
 using LoyaltyEngineStub;
 using vellaRen.LoyaltyEngine;
 using Xunit;
@@ -23,9 +22,7 @@ namespace vellaRen.Tests
                 address = client.Endpoint.Address.Uri;
             host = new ServiceHost(new LoyaltyEngineService(UserName, Password));
             host.AddServiceEndpoint(typeof(LoyaltyEngine.LoyaltyEngine), new BasicHttpBinding(), address);
-            // Opened on a pool thread, so that the host takes no synchronization context of the test
-            // runner's or of a window's to dispatch its calls on.
-            Task.Run(() => host.Open()).Wait();
+            host.Open();
         }
 
         public void Dispose()
