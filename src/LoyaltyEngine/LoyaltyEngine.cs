@@ -5,7 +5,7 @@ namespace vellaRen.LoyaltyEngine {
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="Credential", Namespace="http://schema.service.example/3.5")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Credential", Namespace="http://schema.lorlavel.com/3.5")]
     [global::System.SerializableAttribute()]
     public class Credential : object, global::System.Runtime.Serialization.IExtensibleDataObject, global::System.ComponentModel.INotifyPropertyChanged {
         
@@ -219,7 +219,7 @@ namespace vellaRen.LoyaltyEngine {
     [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(vellaRen.LoyaltyEngine.SystemFault))]
     [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(vellaRen.LoyaltyEngine.CustomerNotVerifiedFault))]
     [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(vellaRen.LoyaltyEngine.NotFoundFault))]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="BaseFault", Namespace="http://schema.service.example/3.5")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="BaseFault", Namespace="http://schema.lorlavel.com/3.5")]
     public class BaseFault : object, global::System.Runtime.Serialization.IExtensibleDataObject, global::System.ComponentModel.INotifyPropertyChanged {
         
         /// <summary>
@@ -336,7 +336,7 @@ namespace vellaRen.LoyaltyEngine {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [global::System.SerializableAttribute()]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="BusinessFault", Namespace="http://schema.service.example/3.5")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="BusinessFault", Namespace="http://schema.lorlavel.com/3.5")]
     public class BusinessFault : BaseFault {
     }
     
@@ -346,7 +346,7 @@ namespace vellaRen.LoyaltyEngine {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [global::System.SerializableAttribute()]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="SecurityFault", Namespace="http://schema.service.example/3.5")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="SecurityFault", Namespace="http://schema.lorlavel.com/3.5")]
     public class SecurityFault : BaseFault {
     }
     
@@ -356,7 +356,7 @@ namespace vellaRen.LoyaltyEngine {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [global::System.SerializableAttribute()]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="RedirectFault", Namespace="http://schema.service.example/3.5")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="RedirectFault", Namespace="http://schema.lorlavel.com/3.5")]
     public class RedirectFault : BaseFault {
         
         /// <summary>
@@ -387,7 +387,7 @@ namespace vellaRen.LoyaltyEngine {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [global::System.SerializableAttribute()]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="DuplicateCustomerFault", Namespace="http://schema.service.example/3.5")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="DuplicateCustomerFault", Namespace="http://schema.lorlavel.com/3.5")]
     public class DuplicateCustomerFault : BaseFault {
         
         /// <summary>
@@ -456,7 +456,7 @@ namespace vellaRen.LoyaltyEngine {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [global::System.SerializableAttribute()]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="NotFoundFault", Namespace="http://schema.service.example/3.5")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="NotFoundFault", Namespace="http://schema.lorlavel.com/3.5")]
     public class NotFoundFault : BaseFault {
         
         /// <summary>
@@ -485,7 +485,7 @@ namespace vellaRen.LoyaltyEngine {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [global::System.SerializableAttribute()]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="CustomerNotVerifiedFault", Namespace="http://schema.service.example/3.5")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="CustomerNotVerifiedFault", Namespace="http://schema.lorlavel.com/3.5")]
     public class CustomerNotVerifiedFault : BaseFault {
         
         /// <summary>
@@ -514,7 +514,7 @@ namespace vellaRen.LoyaltyEngine {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [global::System.SerializableAttribute()]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="SystemFault", Namespace="http://schema.service.example/3.5")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="SystemFault", Namespace="http://schema.lorlavel.com/3.5")]
     public class SystemFault : BaseFault {
     }
     
@@ -524,7 +524,7 @@ namespace vellaRen.LoyaltyEngine {
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="DuplicateCustomer", Namespace="http://schema.service.example/3.5")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="DuplicateCustomer", Namespace="http://schema.lorlavel.com/3.5")]
     [global::System.SerializableAttribute()]
     public class DuplicateCustomer : object, global::System.Runtime.Serialization.IExtensibleDataObject, global::System.ComponentModel.INotifyPropertyChanged {
         
@@ -995,7 +995,7 @@ namespace vellaRen.LoyaltyEngine {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [global::System.SerializableAttribute()]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="DuplicateProperty", Namespace="http://schema.service.example/3.5")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="DuplicateProperty", Namespace="http://schema.lorlavel.com/3.5")]
     public class DuplicateProperty : object, global::System.Runtime.Serialization.IExtensibleDataObject, global::System.ComponentModel.INotifyPropertyChanged {
         
         /// <summary>
