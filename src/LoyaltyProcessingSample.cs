@@ -30,7 +30,17 @@ namespace vellaRen
             Credential credential = Credential;
             string accountNumber = accountNumberTextBox.Text.Trim();
             List<string> couponCodes = couponCodesTextBox.Text.Split(',').Select(code => code.Trim()).Where(code => code.Length > 0).ToList();
-            var request = new CalcRequest { Transaction = new SalesTransaction { Lines = Lines() }, CalculateTax = calculateTaxCheckBox.Checked };
+            List<SalesTransactionLine> lines;
+            try
+            {
+                lines = Lines();
+            }
+            catch (FormatException ex)
+            {
+                resultTextBox.Text = ex.Message;
+                return;
+            }
+            var request = new CalcRequest { Transaction = new SalesTransaction { Lines = lines }, CalculateTax = calculateTaxCheckBox.Checked };
             Run(() =>
             {
                 if (transactionToken == null)

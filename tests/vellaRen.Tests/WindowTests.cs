@@ -19,7 +19,7 @@ namespace vellaRen.Tests
         // Fills the window, clicks the buttons in turn and gives the result box's text after each.
         // The window lives on a thread of its own, so that its synchronization context stays off
         // the test's thread, where the test makes its own calls.
-        private static List<string> Click(string accountNumber, string couponCodes, params string[] buttons)
+        private static List<string> Click(string accountNumber, string couponCodes, string coffeeQuantity, params string[] buttons)
         {
             var results = new List<string>();
             Exception error = null;
@@ -34,7 +34,7 @@ namespace vellaRen.Tests
                         Find<TextBox>(form, "passwordTextBox").Text = StandInFixture.Password;
                         Find<TextBox>(form, "accountNumberTextBox").Text = accountNumber;
                         DataGridView lines = Find<DataGridView>(form, "linesGrid");
-                        lines.Rows.Add("COFFEE-1", "2", "12.50");
+                        lines.Rows.Add("COFFEE-1", coffeeQuantity, "12.50");
                         lines.Rows.Add("TEA-1", "1", "4.00");
                         Find<TextBox>(form, "couponCodesTextBox").Text = couponCodes;
                         Find<CheckBox>(form, "calculateTaxCheckBox").Checked = true;
@@ -61,7 +61,7 @@ namespace vellaRen.Tests
         [Fact]
         public void CalculateThenCommitRecordsTheSale()
         {
-            List<string> results = Click("C1001", "SAVE5", "calculateButton", "commitButton", "calculateButton");
+            List<string> results = Click("C1001", "SAVE5", "2", "calculateButton", "commitButton", "calculateButton");
 
             // 29.00 less 5.00, plus 8% tax on 24.00.
             Assert.Equal("Sub-total: 29.00\r\nOrder discount: 5.00\r\nTax: 1.92\r\nTotal: 25.92", results[0]);
@@ -81,7 +81,13 @@ namespace vellaRen.Tests
         [Fact]
         public void AFaultShowsItsMessage()
         {
-            Assert.Equal("No coupon has the code NOPE.", Click("", "SAVE5, NOPE", "calculateButton").Single());
+            Assert.Equal("No coupon has the code NOPE.", Click("", "SAVE5, NOPE", "2", "calculateButton").Single());
+        }
+
+        [Fact]
+        public void AMistypedQuantityShowsItsMessage()
+        {
+            Assert.Equal(Assert.Throws<FormatException>(() => int.Parse("two")).Message, Click("", "", "two", "calculateButton").Single());
         }
     }
 }
