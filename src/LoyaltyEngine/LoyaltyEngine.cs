@@ -47,12 +47,6 @@ namespace vellaRen.LoyaltyEngine {
         private string UserNameField;
         
         /// <summary>
-        /// The handler list is replaced as a whole by the event accessors and never mutated in
-        /// place. That is what makes the read-copy in RaisePropertyChanged sound.
-        /// </summary>
-        private global::System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
-        
-        /// <summary>
         /// Browsable(false) keeps the extension data out of property grids and designers.
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -160,36 +154,7 @@ namespace vellaRen.LoyaltyEngine {
             }
         }
         
-        /// <summary>
-        /// Lock-free subscribe: Delegate.Combine builds a new delegate, and CompareExchange
-        /// installs it only if no other thread changed the field since it was read. If another
-        /// thread won the race, the loop retries with the newer list, so a concurrent subscriber is
-        /// never lost.
-        /// </summary>
-        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    global::System.ComponentModel.PropertyChangedEventHandler handler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            // Same compare-and-swap retry as in add. Removing a handler that was never added
-            // leaves the list unchanged, and the loop then ends on its first pass.
-            remove {
-                global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    global::System.ComponentModel.PropertyChangedEventHandler handler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
         /// The handler list is copied to a local first. A concurrent unsubscribe between the null
@@ -197,7 +162,7 @@ namespace vellaRen.LoyaltyEngine {
         /// handler that was removed a moment earlier.
         /// </summary>
         protected void RaisePropertyChanged(string propertyName) {
-            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -238,12 +203,6 @@ namespace vellaRen.LoyaltyEngine {
 
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private string MessageField;
-        
-        /// <summary>
-        /// The event accessors always swap in a new delegate rather than changing this one, so a
-        /// copied reference stays stable.
-        /// </summary>
-        private global::System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -287,35 +246,7 @@ namespace vellaRen.LoyaltyEngine {
             }
         }
         
-        /// <summary>
-        /// Lock-free subscribe: each attempt combines onto the list last read and installs the
-        /// result only if the field still holds that list. Otherwise it retries, so concurrent
-        /// subscriptions are not dropped.
-        /// </summary>
-        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    global::System.ComponentModel.PropertyChangedEventHandler handler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            // Mirror of add using Delegate.Remove. The swap succeeds only against an unchanged
-            // field, so a remove racing an add cannot undo it.
-            remove {
-                global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    global::System.ComponentModel.PropertyChangedEventHandler handler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
         /// Derived faults such as RedirectFault and NotFoundFault raise their own property names
@@ -323,7 +254,7 @@ namespace vellaRen.LoyaltyEngine {
         /// and the call see the same list.
         /// </summary>
         protected void RaisePropertyChanged(string propertyName) {
-            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -615,11 +546,6 @@ namespace vellaRen.LoyaltyEngine {
 
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private string ZipCodeField;
-        
-        /// <summary>
-        /// Replaced whole by the event accessors, never changed in place.
-        /// </summary>
-        private global::System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -948,41 +874,14 @@ namespace vellaRen.LoyaltyEngine {
             }
         }
         
-        /// <summary>
-        /// Compare-and-swap loop: the combined delegate is published only if the field still equals
-        /// the snapshot. A racing subscriber forces a retry instead of being overwritten.
-        /// </summary>
-        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    global::System.ComponentModel.PropertyChangedEventHandler handler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            // Mirror of add with Delegate.Remove. It retries until the removal is applied to the
-            // current list.
-            remove {
-                global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    global::System.ComponentModel.PropertyChangedEventHandler handler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
         /// The field is copied to a local so an unsubscribe on another thread cannot cause a
         /// NullReferenceException between the check and the call.
         /// </summary>
         protected void RaisePropertyChanged(string propertyName) {
-            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1013,11 +912,6 @@ namespace vellaRen.LoyaltyEngine {
 
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private string PropertyField;
-        
-        /// <summary>
-        /// Replaced whole by the event accessors, never changed in place.
-        /// </summary>
-        private global::System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1058,40 +952,14 @@ namespace vellaRen.LoyaltyEngine {
             }
         }
         
-        /// <summary>
-        /// Retry loop that publishes the combined handler list only when no other thread swapped
-        /// the field in between.
-        /// </summary>
-        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    global::System.ComponentModel.PropertyChangedEventHandler handler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            // Same retry as add, using Delegate.Remove on the latest snapshot.
-            remove {
-                global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    global::System.ComponentModel.PropertyChangedEventHandler handler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
         /// The local copy keeps the null check and the invocation on the same delegate even under
         /// concurrent unsubscribe.
         /// </summary>
         protected void RaisePropertyChanged(string propertyName) {
-            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
