@@ -7,7 +7,7 @@ using Xunit;
 
 namespace vellaRen.Tests
 {
-    // One test a job of LoyaltyEngineClient, made as the window makes it, against the stand-in.
+    // The calls of LoyaltyEngineClient, made as the window makes them, against the stand-in.
     [Collection("stand-in")]
     public class ClientTests : IDisposable
     {
